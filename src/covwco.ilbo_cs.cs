@@ -7,10 +7,10 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
 using System.Xml;
-using Plf.Norvano.WebCallout.Interface;
+using Plf.Ramco.WebCallout.Interface;
 
 
 

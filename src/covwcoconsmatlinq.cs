@@ -3,13 +3,12 @@ using System.Collections;
 using System.Resources;
 using System.Xml;
  
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.Web.Util;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
 //--HOOK-START--[NAMESPACE]
 //--HOOK-END--[NAMESPACE]
 
-using Plf.Norvano.WebCallout.Interface;
+using Plf.Ramco.WebCallout.Interface;
 
 namespace covwco_
 {

@@ -118,23 +118,11 @@ namespace covwco_
             }
             catch (System.Exception exx)
             {
-                // The nine pieces join into one label. For example, control "btnSearch", event
-                // "click" and details "x" give: ep_ui_prf : PerformTask(sControlID = "btnSearch",
-                // sEventName = "click", sEventDetails = "x"). There are two spaces before
-                // sEventName, because piece 3 ends with a space and piece 4 starts with one.
-                // string.Concat turns a null piece into an empty string, so null arguments do not
-                // break the label.
-                string[] sfill = new string[9];
-                sfill[0] = "ep_ui_prf : PerformTask(";
-                sfill[1] = "sControlID = \"";
-                sfill[2] = sControlID;
-                sfill[3] = "\", ";
-                sfill[4] = " sEventName = \"";
-                sfill[5] = sEventName;
-                sfill[6] = "\", sEventDetails = \"";
-                sfill[7] = sEventDetails;
-                sfill[8] = "\")";
-                FillMessageObject(string.Concat(sfill), "ILBO0009", exx.Message);
+                // For example, control "btnSearch", event "click" and details "x" give the label
+                // ep_ui_prf : PerformTask(sControlID = "btnSearch",  sEventName = "click",
+                // sEventDetails = "x"), with two spaces before sEventName. A null argument leaves
+                // empty quotes.
+                FillMessageObject("ep_ui_prf" + " : " + "PerformTask(" + "sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
 		}//End Method PerformTask
@@ -149,16 +137,10 @@ namespace covwco_
             }
             catch (System.Exception exx)
             {
-                // The five pieces join into a label such as ep_ui_prf :
+                // The label reads, for example, ep_ui_prf :
                 // GetDataItemInstances(sLinkID = "L1", sDataItemName = "D1"). A null link or item
                 // name leaves empty quotes.
-                string[] sfill = new string[5];
-                sfill[0] = "ep_ui_prf : GetDataItemInstances(";
-                sfill[1] = "sLinkID = \"";
-                sfill[2] = sLinkID;
-                sfill[3] = "\",";
-                sfill[4] = " sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(string.Concat(sfill), "ILBO0006", exx.Message);                
+                FillMessageObject("ep_ui_prf" + " : " + "GetDataItemInstances(" + "sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", exx.Message);                
                 throw new System.Exception(exx.Message, exx);
             }
         }//End Method GetDataItemInstances
@@ -702,20 +684,10 @@ namespace covwco_
             }
             catch (System.Exception exx)
             {
-                // Builds the same nine-piece label as PerformTask, but with the "covwcoinq" tag.
+                // Builds the same label as PerformTask, but with the "covwcoinq" tag.
                 // For example: covwcoinq : PerformTask(sControlID = "btnSearch",  sEventName =
                 // "click", sEventDetails = "x").
-                string[] sfill = new string[9];
-                sfill[0] = "covwcoinq : PerformTask(";
-                sfill[1] = "sControlID = \"";
-                sfill[2] = sControlID;
-                sfill[3] = "\", ";
-                sfill[4] = " sEventName = \"";
-                sfill[5] = sEventName;
-                sfill[6] = "\", sEventDetails = \"";
-                sfill[7] = sEventDetails;
-                sfill[8] = "\")";
-                FillMessageObject(string.Concat(sfill), "ILBO0009", exx.Message);
+                FillMessageObject("covwcoinq" + " : " + "PerformTask(" + "sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", exx.Message);
                 // Returning false after recording is how this stage signals failure to the task
                 // pipeline.
                 return false;
@@ -735,17 +707,7 @@ namespace covwco_
             }
             catch (System.Exception exx)
             {
-                string[] sfill = new string[9];
-                sfill[0] = "covwcoinq : PerformTask(";
-                sfill[1] = "sControlID = \"";
-                sfill[2] = sControlID;
-                sfill[3] = "\", ";
-                sfill[4] = " sEventName = \"";
-                sfill[5] = sEventName;
-                sfill[6] = "\", sEventDetails = \"";
-                sfill[7] = sEventDetails;
-                sfill[8] = "\")";
-                FillMessageObject(string.Concat(sfill), "ILBO0009", exx.Message);
+                FillMessageObject("covwcoinq" + " : " + "PerformTask(" + "sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", exx.Message);
                 return false;
             }
         }//End Method PerformTask_After_Context
@@ -762,17 +724,7 @@ namespace covwco_
             }
             catch (System.Exception exx)
             {
-                string[] sfill = new string[9];
-                sfill[0] = "covwcoinq : PerformTask(";
-                sfill[1] = "sControlID = \"";
-                sfill[2] = sControlID;
-                sfill[3] = "\", ";
-                sfill[4] = " sEventName = \"";
-                sfill[5] = sEventName;
-                sfill[6] = "\", sEventDetails = \"";
-                sfill[7] = sEventDetails;
-                sfill[8] = "\")";
-                FillMessageObject(string.Concat(sfill), "ILBO0009", exx.Message);
+                FillMessageObject("covwcoinq" + " : " + "PerformTask(" + "sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", exx.Message);
                 return false;
             }
         }//End Method PerformTask_Before_ExecuteService
@@ -790,17 +742,7 @@ namespace covwco_
             }
             catch (System.Exception exx)
             {
-                string[] sfill = new string[9];
-                sfill[0] = "covwcoinq : PerformTask(";
-                sfill[1] = "sControlID = \"";
-                sfill[2] = sControlID;
-                sfill[3] = "\", ";
-                sfill[4] = " sEventName = \"";
-                sfill[5] = sEventName;
-                sfill[6] = "\", sEventDetails = \"";
-                sfill[7] = sEventDetails;
-                sfill[8] = "\")";
-                FillMessageObject(string.Concat(sfill), "ILBO0009", exx.Message);
+                FillMessageObject("covwcoinq" + " : " + "PerformTask(" + "sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", exx.Message);
                 return false;
             }
         }//End Method PerformTask_After_ExecuteService
@@ -817,17 +759,7 @@ namespace covwco_
             }
             catch (System.Exception exx)
             {
-                string[] sfill = new string[9];
-                sfill[0] = "covwcoinq : PerformTask(";
-                sfill[1] = "sControlID = \"";
-                sfill[2] = sControlID;
-                sfill[3] = "\", ";
-                sfill[4] = " sEventName = \"";
-                sfill[5] = sEventName;
-                sfill[6] = "\", sEventDetails = \"";
-                sfill[7] = sEventDetails;
-                sfill[8] = "\")";
-                FillMessageObject(string.Concat(sfill), "ILBO0009", exx.Message);
+                FillMessageObject("covwcoinq" + " : " + "PerformTask(" + "sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", exx.Message);
                 return false;
             }
         }//End Method PerformTask_End
@@ -845,17 +777,7 @@ namespace covwco_
             }
             catch (System.Exception exx)
             {
-                string[] sfill = new string[9];
-                sfill[0] = "covwcoinq : PerformTask(";
-                sfill[1] = "sControlID = \"";
-                sfill[2] = sControlID;
-                sfill[3] = "\", ";
-                sfill[4] = " sEventName = \"";
-                sfill[5] = sEventName;
-                sfill[6] = "\", sEventDetails = \"";
-                sfill[7] = sEventDetails;
-                sfill[8] = "\")";
-                FillMessageObject(string.Concat(sfill), "ILBO0009", exx.Message);
+                FillMessageObject("covwcoinq" + " : " + "PerformTask(" + "sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", exx.Message);
                 return false;
             }
         }//End Method PerformTask_ErrHdlr

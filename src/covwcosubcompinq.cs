@@ -32,8 +32,7 @@ namespace covwco_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl ctrret;
-				return ctrret = null;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -53,8 +52,7 @@ namespace covwco_
 		{
 			try
 			{
-				string sRetval;
-				return sRetval ="";
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -105,8 +103,7 @@ namespace covwco_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IGlobalVariable gvRetVal;
-				return gvRetVal = null;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -125,8 +122,7 @@ namespace covwco_
 			sTargetURL = "";
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -144,8 +140,7 @@ namespace covwco_
 		{
 			try
 			{
-				long lRetVal;
-				return lRetVal = 1;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -166,8 +161,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -184,8 +178,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -202,8 +195,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -267,8 +259,7 @@ namespace covwco_
 		{
 			try
 			{
-				string sRetval;
-				return sRetval = "";
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -289,16 +280,10 @@ namespace covwco_
 		   }
 		   catch(Exception exx)
 		   {
-			   // string.Concat over an object array calls ToString on each element. A null
-			   // sContextName or sContextValue contributes an empty string rather than throwing,
-			   // so the message can always be built.
-			   object[] objArr = new object[5];
-			   objArr[0] = "ep_ui_prf : SetContextValue(sContextName = \"";
-			   objArr[1] = sContextName;
-			   objArr[2] = "\", sContextValue = ";
-			   objArr[3] = sContextValue;
-			   objArr[4] = ")";
-				FillMessageObject(string.Concat(objArr) , "ILBO0015" , exx.Message);
+			   // Concatenation calls ToString on sContextValue. A null sContextName or
+			   // sContextValue contributes an empty string rather than throwing, so the message
+			   // can always be built.
+				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")" , "ILBO0015" , exx.Message);
 				throw new Exception(exx.Message ,exx);				
 			}
 		}
@@ -331,8 +316,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bretval;
-				return bretval = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -348,8 +332,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bretval;
-				return bretval = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -363,8 +346,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bretval;
-				return bretval = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -378,8 +360,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bretval;
-				return bretval = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -554,8 +535,7 @@ namespace covwco_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl ctrret;
-				return ctrret = null;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -571,8 +551,7 @@ namespace covwco_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl ctrret;
-				return ctrret = null;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -592,8 +571,7 @@ namespace covwco_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl ctrret;
-				return ctrret = null;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -609,8 +587,7 @@ namespace covwco_
 		{
 			try
 			{
-				string sRetval;
-				return sRetval = "";
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -626,8 +603,7 @@ namespace covwco_
 		{
 			try
 			{
-				string sRetval;
-				return sRetval = "";
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -643,8 +619,7 @@ namespace covwco_
 		{
 			try
 			{
-				string sRetval;
-				return sRetval = "";
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -759,8 +734,7 @@ namespace covwco_
 		{
 			try
 			{
-				long lRetVal;
-				return lRetVal = 1;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -776,8 +750,7 @@ namespace covwco_
 		{
 			try
 			{
-				long lRetVal;
-				return lRetVal = 1;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -793,8 +766,7 @@ namespace covwco_
 		{
 			try
 			{
-				long lRetVal;
-				return lRetVal = 1;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -860,8 +832,7 @@ namespace covwco_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IGlobalVariable gvRetVal;
-				return gvRetVal = null;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -880,8 +851,7 @@ namespace covwco_
 			sTargetURL = "";
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -905,8 +875,7 @@ namespace covwco_
 			sTargetURL = "";
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -923,8 +892,7 @@ namespace covwco_
 			sTargetURL = "";
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -945,8 +913,7 @@ namespace covwco_
 			sTargetURL = "";
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -963,8 +930,7 @@ namespace covwco_
 			sTargetURL = "";
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -984,8 +950,7 @@ namespace covwco_
 			sTargetURL = "";
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1069,8 +1034,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1086,8 +1050,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1103,8 +1066,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1120,8 +1082,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1137,8 +1098,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1154,8 +1114,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1171,8 +1130,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1188,8 +1146,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1205,8 +1162,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1222,8 +1178,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1239,8 +1194,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1349,8 +1303,7 @@ namespace covwco_
 		{
 			try
 			{
-				string sRetval;
-				return sRetval = "";
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -1366,8 +1319,7 @@ namespace covwco_
 		{
 			try
 			{
-				string sRetval;
-				return sRetval = "";
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -1383,8 +1335,7 @@ namespace covwco_
 		{
 			try
 			{
-				string sRetval;
-				return sRetval = "";
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -1404,8 +1355,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1422,8 +1372,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1439,8 +1388,7 @@ namespace covwco_
 		{
 			try
 			{
-				bool bRetVal;
-				return bRetVal = true;
+				return true;
 			}
 			catch(Exception exx)
 			{

@@ -1351,7 +1351,7 @@ namespace covwco_
                 IMsg = ISManager.GetMessageObject();
                 // The error number, message and method label become one user message. The final
                 // argument is always the string "5" for every message this class records.
-                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, Convert.ToString(5));
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
                 return;
             }
             catch (System.Exception)

@@ -1911,11 +1911,11 @@ namespace covwco_
                 // entry is missing or of another type, this line or the next throws. That is
                 // caught below.
                 ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                Ramco.VW.RT.Web.Core.IMessage x = ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The two middle arguments are the method label and an empty string, in that
                 // order. Error numbers passed in by this class are grouped per hook family, for
                 // example ILBO0009 for every PerformTask hook.
-                x.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 
             }
             catch (Exception)
